@@ -96,7 +96,7 @@ public class AchievementsHandler : MonoBehaviour {
 		int _tempInt=PlayerPrefs.GetInt(CollectBarrelStr)+1;
 		PlayerPrefs.SetInt(CollectBarrelStr,_tempInt);
 		if (_tempInt>=20) {
-			Debug.Log ("20 Bones");
+			Debug.Log ("20 Barrels");
 			PlayGameServices.unlockAchievement (PlayGSHandler.Instance.AchievementIDs[8],true);
 		}
 	}

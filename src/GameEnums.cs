@@ -1,0 +1,6 @@
+public class GameEnums
+{
+	// PlayerPrefs keys.
+	public const string Rateme = "Rateme";
+	public const string Shareme = "Shareme";
+}
