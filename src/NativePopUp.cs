@@ -6,28 +6,28 @@ public class NativePopUp : MonoBehaviour
 	public static NativePopUp myScript;
 	public string GameName;
 	
-	string Text_RateCation;
+	string Text_RateCaption;
 	string Text_ShareCaption;
 	
 	void Start()
 	{
 		myScript = this;
-		Text_RateCation= ""+GameConfigs2015.Rate_text;
+		Text_RateCaption= ""+GameConfigs2015.Rate_text;
 		Text_ShareCaption=""+GameConfigs2015.Share_text;
 	}
 	
 	
 	public void Show_Rate1()
 	{
-		Text_RateCation= ""+GameConfigs2015.Rate_text;
-		if(Text_RateCation==string.Empty)
+		Text_RateCaption= ""+GameConfigs2015.Rate_text;
+		if(Text_RateCaption==string.Empty)
 		{
-			Text_RateCation="Love "+GameName+" ?"+"\n"+"Please Rate Us!, It will help us a lot!";
+			Text_RateCaption="Love "+GameName+" ?"+"\n"+"Please Rate Us!, It will help us a lot!";
 		}
 		
-		Debug.Log("SHOW ___ RATE ___ :"+Text_RateCation);
+		Debug.Log("SHOW ___ RATE ___ :"+Text_RateCaption);
 		
-		MNUseExample.myScript.ShowRatePopUp(""+GameName,Text_RateCation);
+		MNUseExample.myScript.ShowRatePopUp(""+GameName,Text_RateCaption);
 	}
 	
 	
